@@ -1,5 +1,6 @@
 // Stand-in for the ComponentOne grid library, which cannot be had here: built on Windows Forms'
 // own DataGridView, with only the members that Form1 uses.
+using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
@@ -13,7 +14,7 @@ namespace C1.Win.C1FlexGrid
     public class Column
     {
         public TextAlignEnum TextAlign { get; set; }
-        public Control Editor { get; set; }
+        public ListControl Editor { get; set; }
         public IDictionary DataMap { get; set; }
     }
 }
@@ -21,6 +22,8 @@ namespace C1.Win.C1FlexGrid.Classic
 {
     public class C1FlexGridClassic : DataGridView
     {
+        DataGridViewCell editedCell;
+
         public C1FlexGridClassic()
         {
             AllowUserToAddRows = false;
@@ -69,6 +72,41 @@ namespace C1.Win.C1FlexGrid.Classic
                 e.FormattingApplied = true;
             }
             base.OnCellFormatting(e);
+        }
+
+        // A column with an Editor edits through that control, shown over the cell; leaving it
+        // stores its SelectedValue in the cell.
+        protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+        {
+            base.OnCellBeginEdit(e);
+            ListControl editor = ColumnCollection[e.ColumnIndex + 1].Editor;
+            if (e.Cancel || editor == null)
+                return;
+            e.Cancel = true;
+            editedCell = this[e.ColumnIndex, e.RowIndex];
+            Controls.Add(editor);
+            editor.Bounds = GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
+            editor.SelectedValue = editedCell.Value;
+            editor.Leave += EditorLeave;
+            editor.Focus();
+        }
+
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if (keyData != Keys.Enter || editedCell == null)
+                return base.ProcessDialogKey(keyData);
+            Focus();
+            return true;
+        }
+
+        void EditorLeave(object sender, EventArgs e)
+        {
+            ListControl editor = (ListControl)sender;
+            editor.Leave -= EditorLeave;
+            editedCell.Value = editor.SelectedValue;
+            editedCell = null;
+            // Removed once the focus has moved on: removed at once, Mono leaves the grid without keys.
+            BeginInvoke((Action)(() => Controls.Remove(editor)));
         }
     }
 }
