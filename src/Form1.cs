@@ -6,7 +6,7 @@ namespace WindowsFormsApplication8
     public partial class Form1 : Form
     {
         DataSet dataSet1 { set; get; }
-        ComboBox c1 = null;
+        ComboBox customerIdEditor = null;
         public Form1()
         {
             InitializeComponent();
@@ -33,7 +33,7 @@ namespace WindowsFormsApplication8
             string str = "1;Wyeth|2;Novartis Consumer Healthcare, Inc.|3;Johnson and Johnson";
             c1FlexGridClassic2.AllowEditing = true;
             c1FlexGridClassic2.ColumnCollection[1].TextAlign = C1.Win.C1FlexGrid.TextAlignEnum.RightCenter;
-            c1 = new ComboBox();
+            customerIdEditor = new ComboBox();
             System.Collections.Generic.List<KeyValue> ls = new System.Collections.Generic.List<KeyValue>();
             System.Collections.Hashtable hashtable = new System.Collections.Hashtable();
             foreach (string kvp in str.Split('|'))
@@ -47,14 +47,14 @@ namespace WindowsFormsApplication8
                 // only the last name.
                 hashtable[Convert.ToInt32(kvp.Split(';')[0])] = kvp.Split(';')[1];
             }
-            c1.DataSource = ls;
-            c1.DisplayMember = "value";
-            c1.ValueMember = "key";
+            customerIdEditor.DataSource = ls;
+            customerIdEditor.DisplayMember = "value";
+            customerIdEditor.ValueMember = "key";
             // DropDownList allows only listed names, so every edit stores a key the map can
             // display.
-            c1.DropDownStyle = ComboBoxStyle.DropDownList;
+            customerIdEditor.DropDownStyle = ComboBoxStyle.DropDownList;
             c1FlexGridClassic2.DataSource = dataSet1.Tables[0];
-            c1FlexGridClassic2.ColumnCollection[1].Editor = c1;
+            c1FlexGridClassic2.ColumnCollection[1].Editor = customerIdEditor;
             c1FlexGridClassic2.ColumnCollection[1].DataMap = hashtable;
         }
     }
